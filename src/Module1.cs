@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     /// <summary>
+    /// The game that asb and asc read; the caller points it at its GameEng.
+    /// </summary>
+    internal static unsafe GameEng* myGame;
+
+    /// <summary>
     /// Distance in elements between two iterators. The first word of each names its container, and
     /// it must be non-null and equal in both, or an invalid parameter is reported before the
     /// difference is taken.
