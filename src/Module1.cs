@@ -65,7 +65,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Object** aqv(Object** _First, Object** _Last, Object** _Dest)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (Object**)((IntPtr)_Dest + num2);
         // On an empty range nothing is copied and _Dest is returned unchanged.
@@ -98,7 +98,7 @@ internal partial class Module1
 
     internal static unsafe Object** aqy(std.ao* t, Object** _First, Object** _Last, Object** _Ptr)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (Object**)((IntPtr)_Ptr + num2);
         if (num > 0u)
@@ -133,7 +133,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Object** ara(Object** _First, Object** _Last, Object** _Dest)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
@@ -161,7 +161,7 @@ internal partial class Module1
 
     internal static unsafe Object** ard(Object** _First, Object** _Last, Object** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0)
@@ -189,7 +189,7 @@ internal partial class Module1
 
     internal static unsafe Object** arg(Object** _First, Object** _Last, Object** _Dest, std.au* _Al)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
@@ -222,7 +222,7 @@ internal partial class Module1
 
     internal static unsafe Object** arj(Object** _First, Object** _Last, Object** _Dest, std.random_access_iterator_tag _First_dest_cat, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
@@ -255,7 +255,7 @@ internal partial class Module1
 
     internal static unsafe Object** arm(Object** _First, Object** _Last, Object** _Dest, std.au* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var count = (uint)(_Last - _First);
+        var count = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num = (int)count * 4;
         var ptr2 = (Object**)((IntPtr)_Dest + num);
         if (count > 0u)
@@ -267,7 +267,7 @@ internal partial class Module1
 
     internal static unsafe Object** arn(Object** _First, Object** _Last, Object** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
@@ -300,7 +300,7 @@ internal partial class Module1
 
     internal static unsafe Object** arq(Object** _First, Object** _Last, Object** _Dest, std.au* _Al)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
@@ -327,7 +327,7 @@ internal partial class Module1
 
     internal static unsafe Object** arr(Object** _First, Object** _Last, Object** _Dest, std.au* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
@@ -776,7 +776,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** atq(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0)
@@ -804,7 +804,7 @@ internal partial class Module1
 
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** ats(std.j* t, global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Ptr)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Ptr + num2);
         if (num > 0u)
@@ -833,7 +833,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** atu(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest - num2);
         if (num > 0)
@@ -855,7 +855,7 @@ internal partial class Module1
 
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** atx(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0)
@@ -883,7 +883,7 @@ internal partial class Module1
 
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** atz(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest, std.ar* _Al)
     {
-        var count = (uint)(_Last - _First);
+        var count = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num = (int)count * 4;
         var ptr2 = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num);
         if (count > 0u)
@@ -916,7 +916,7 @@ internal partial class Module1
 
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** auc(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest, std.random_access_iterator_tag _First_dest_cat, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (int)(_Last - _First);
+        var num = (int)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest - num2);
         if (num > 0)
@@ -949,7 +949,7 @@ internal partial class Module1
 
     internal static unsafe global::Physics.PhysicsEng.PhysicsObj** aue(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Dest, std.ar* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = (uint)(_Last - _First);
+        var num = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num2 = (int)num * 4;
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0u)
