@@ -16,7 +16,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int aqq(std.gq* t, std.gq* _Right)
     {
-        if ((uint)*(int*)t == 0u || (int)*(int*)t != *(int*)_Right)
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -32,7 +32,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool aqr(std.gq* t, std.gq* _Right)
     {
-        if ((uint)*(int*)t == 0u || (int)*(int*)t != *(int*)_Right)
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -42,7 +42,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool aqs(std.q* t, std.q* _Right)
     {
-        if ((uint)*(int*)t == 0u || (int)*(int*)t != *(int*)_Right)
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -71,7 +71,7 @@ internal partial class Module1
         // On an empty range nothing is copied and _Dest is returned unchanged.
         if (num > 0)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -84,7 +84,7 @@ internal partial class Module1
     {
         var num = _First;
         var num2 = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -103,7 +103,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Ptr + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -115,14 +115,14 @@ internal partial class Module1
     internal static unsafe void aqz(Object** _First, Object** _Last, Object** _Val)
     {
         Object** ptr = _First;
-        if ((nint)ptr != (nint)_Last)
+        if (ptr != _Last)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
                 ptr = (Object**)((IntPtr)ptr + 4);
             }
-            while ((nint)ptr != (nint)_Last);
+            while (ptr != _Last);
         }
     }
 
@@ -138,7 +138,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
         {
-            memmove_s(ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -166,7 +166,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -175,7 +175,7 @@ internal partial class Module1
     {
         var num = _First;
         var num2 = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -194,21 +194,21 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
 
     internal static unsafe void arh(Object** _First, Object** _Last, Object** _Val)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
             do
             {
                 *(int*)_First = *(int*)_Val;
                 _First = (Object**)((IntPtr)_First + 4);
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
     }
 
@@ -227,7 +227,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
         {
-            memmove_s(ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -241,7 +241,7 @@ internal partial class Module1
     {
         var num = _First;
         var num2 = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -260,7 +260,7 @@ internal partial class Module1
         var ptr2 = (Object**)((IntPtr)_Dest + num);
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num, (void*)_First, (uint)num);
+            memmove_s(_Dest, (uint)num, _First, (uint)num);
         }
         return ptr2;
     }
@@ -272,7 +272,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest - num2);
         if (num > 0)
         {
-            memmove_s(ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -286,7 +286,7 @@ internal partial class Module1
     {
         var num = _First;
         var num2 = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -305,7 +305,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -313,7 +313,7 @@ internal partial class Module1
     internal static unsafe void arp(Object** _First, uint _Count, Object** _Val, std._Range_checked_iterator_tag __unnamed003)
     {
         var num = _First;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -332,7 +332,7 @@ internal partial class Module1
         var ptr = (Object**)((IntPtr)_Dest + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -685,7 +685,7 @@ internal partial class Module1
     {
         var ptr = _Ptr;
         var num = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -716,7 +716,7 @@ internal partial class Module1
 
     internal static unsafe int ati(std.gy* t, std.gz* _Right)
     {
-        if ((uint)(*(int*)t) == 0u || (int)(*(int*)t) != (*(int*)_Right))
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -726,12 +726,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool atj(std.gz* t, std.gz* _Right)
     {
-        if ((uint)(*(int*)t) == 0u || (int)(*(int*)t) != (*(int*)_Right))
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
         // True when the positions differ, the negation of atn, after the same container check.
-        return (*(int*)((IntPtr)t + 4) == *(int*)((IntPtr)_Right + 4)) == false;
+        return *(int*)((IntPtr)t + 4) != *(int*)((IntPtr)_Right + 4);
     }
 
     internal static unsafe std.gz* atl(std.gz* t, global::Physics.PhysicsEng.PhysicsObj** _Ptr, std._Container_base* _Pvector)
@@ -748,7 +748,7 @@ internal partial class Module1
 
     internal static unsafe int atm(std.gz* t, std.gz* _Right)
     {
-        if ((uint)*(int*)t == 0u || (int)*(int*)t != *(int*)_Right)
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -758,7 +758,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool atn(std.gz* t, std.gz* _Right)
     {
-        if ((uint)*(int*)t == 0u || (int)*(int*)t != *(int*)_Right)
+        if (*(int*)t == 0 || *(int*)t != *(int*)_Right)
         {
             _invalid_parameter_noinfo();
         }
@@ -781,7 +781,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -790,7 +790,7 @@ internal partial class Module1
     {
         var ptr = _First;
         var num = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -809,7 +809,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Ptr + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -817,14 +817,14 @@ internal partial class Module1
     internal static unsafe void att(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Val)
     {
         var ptr = _First;
-        if ((nint)ptr != (nint)_Last)
+        if (ptr != _Last)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
                 ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)ptr + 4);
             }
-            while ((nint)ptr != (nint)_Last);
+            while (ptr != _Last);
         }
     }
 
@@ -838,7 +838,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest - num2);
         if (num > 0)
         {
-            memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -860,7 +860,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -869,7 +869,7 @@ internal partial class Module1
     {
         var ptr = _First;
         var num = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -888,7 +888,7 @@ internal partial class Module1
         var ptr2 = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num);
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num, (void*)_First, (uint)num);
+            memmove_s(_Dest, (uint)num, _First, (uint)num);
         }
         return ptr2;
     }
@@ -898,14 +898,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void aua(global::Physics.PhysicsEng.PhysicsObj** _First, global::Physics.PhysicsEng.PhysicsObj** _Last, global::Physics.PhysicsEng.PhysicsObj** _Val)
     {
-        if ((nint)_First != (nint)_Last)
+        if (_First != _Last)
         {
             do
             {
                 *(int*)_First = *(int*)_Val;
                 _First = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_First + 4);
             }
-            while ((nint)_First != (nint)_Last);
+            while (_First != _Last);
         }
     }
 
@@ -921,7 +921,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest - num2);
         if (num > 0)
         {
-            memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(ptr, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
@@ -935,7 +935,7 @@ internal partial class Module1
     {
         var ptr = _First;
         var num = _Count;
-        if ((ulong)_Count > 0uL)
+        if (_Count > 0u)
         {
             do
             {
@@ -954,7 +954,7 @@ internal partial class Module1
         var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num2);
         if (num > 0u)
         {
-            memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+            memmove_s(_Dest, (uint)num2, _First, (uint)num2);
         }
         return ptr;
     }
