@@ -82,17 +82,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void aqw(Object** _First, uint _Count, Object** _Val, std.au* _Al)
     {
-        var num = _First;
-        var num2 = _Count;
+        var ptr = _First;
+        var num = _Count;
         if (_Count > 0u)
         {
             do
             {
-                *(int*)num = *(int*)_Val;
-                num2--;
-                num = (Object**)((IntPtr)num + 4);
+                *(int*)ptr = *(int*)_Val;
+                num--;
+                ptr = (Object**)((IntPtr)ptr + 4);
             }
-            while (num2 > 0u);
+            while (num > 0u);
         }
     }
 
@@ -173,17 +173,17 @@ internal partial class Module1
 
     internal static unsafe void are(Object** _First, uint _Count, Object** _Val, std.au* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
-        var num = _First;
-        var num2 = _Count;
+        var ptr = _First;
+        var num = _Count;
         if (_Count > 0u)
         {
             do
             {
-                *(int*)num = *(int*)_Val;
-                num2--;
-                num = (Object**)((IntPtr)num + 4);
+                *(int*)ptr = *(int*)_Val;
+                num--;
+                ptr = (Object**)((IntPtr)ptr + 4);
             }
-            while (num2 > 0u);
+            while (num > 0u);
         }
     }
 
@@ -239,17 +239,17 @@ internal partial class Module1
 
     internal static unsafe void ark(Object** _First, uint _Count, Object** _Val)
     {
-        var num = _First;
-        var num2 = _Count;
+        var ptr = _First;
+        var num = _Count;
         if (_Count > 0u)
         {
             do
             {
-                *(int*)num = *(int*)_Val;
-                num2--;
-                num = (Object**)((IntPtr)num + 4);
+                *(int*)ptr = *(int*)_Val;
+                num--;
+                ptr = (Object**)((IntPtr)ptr + 4);
             }
-            while (num2 > 0u);
+            while (num > 0u);
         }
     }
 
@@ -257,12 +257,12 @@ internal partial class Module1
     {
         var count = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num = (int)count * 4;
-        var ptr2 = (Object**)((IntPtr)_Dest + num);
+        var ptr = (Object**)((IntPtr)_Dest + num);
         if (count > 0u)
         {
             memmove_s(_Dest, (uint)num, _First, (uint)num);
         }
-        return ptr2;
+        return ptr;
     }
 
     internal static unsafe Object** arn(Object** _First, Object** _Last, Object** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -284,17 +284,17 @@ internal partial class Module1
 
     internal static unsafe void arp(Object** _First, uint _Count, Object** _Val, std.random_access_iterator_tag __unnamed003, std._Range_checked_iterator_tag __unnamed004)
     {
-        var num = _First;
-        var num2 = _Count;
+        var ptr = _First;
+        var num = _Count;
         if (_Count > 0u)
         {
             do
             {
-                *(int*)num = *(int*)_Val;
-                num2--;
-                num = (Object**)((IntPtr)num + 4);
+                *(int*)ptr = *(int*)_Val;
+                num--;
+                ptr = (Object**)((IntPtr)ptr + 4);
             }
-            while (num2 > 0u);
+            while (num > 0u);
         }
     }
 
@@ -312,14 +312,14 @@ internal partial class Module1
 
     internal static unsafe void arp(Object** _First, uint _Count, Object** _Val, std._Range_checked_iterator_tag __unnamed003)
     {
-        var num = _First;
+        var ptr = _First;
         if (_Count > 0u)
         {
             do
             {
-                *(int*)num = *(int*)_Val;
+                *(int*)ptr = *(int*)_Val;
                 _Count--;
-                num = (Object**)((IntPtr)num + 4);
+                ptr = (Object**)((IntPtr)ptr + 4);
             }
             while (_Count > 0u);
         }
@@ -885,12 +885,12 @@ internal partial class Module1
     {
         var count = (uint)((IntPtr)_Last - (IntPtr)_First >> 2);
         var num = (int)count * 4;
-        var ptr2 = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num);
+        var ptr = (global::Physics.PhysicsEng.PhysicsObj**)((IntPtr)_Dest + num);
         if (count > 0u)
         {
             memmove_s(_Dest, (uint)num, _First, (uint)num);
         }
-        return ptr2;
+        return ptr;
     }
 
     /// <summary>
